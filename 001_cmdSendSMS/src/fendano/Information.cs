@@ -38,7 +38,7 @@ namespace cmdSendSMS.fendano {
         
         /// <remarks/>
         public Information() {
-            this.Url = global::cmdSendSMS.Properties.Settings.Default.cmdSendSMS_fendano_Information;
+            this.Url = global::winSendSMS.Properties.Settings.Default.winSendSMS_fendano_Information;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

@@ -26,7 +26,7 @@ namespace cmdSendSMS.smsc_send {
         private bool useDefaultCredentialsSetExplicitly;
         
         public Send() {
-            this.Url = global::cmdSendSMS.Properties.Settings.Default.cmdSendSMS_smsc_send_Send;
+            this.Url = global::winSendSMS.Properties.Settings.Default.winSendSMS_smsc_send_Send;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;
