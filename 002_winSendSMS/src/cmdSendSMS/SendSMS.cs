@@ -204,12 +204,10 @@ namespace cmdSendSMS
         public int DoWork(string[] args, Parser parser)
         {
             var processReturnValue = 0;
-            // These assignments overwrite whatever the parser already put in Caption, SMSTyp,
-            // Proxy, ProxyUser and ProxyPw. As a result /Caption, /Typ and the proxy switches
-            // never reach the send.
-            Caption = "cmdSendSMS V2";
-            SMSTyp = 0;
-            Proxy = ProxyUser = ProxyPw = string.Empty;
+            // The parser has already set the switches; Caption gets its default only when /Caption
+            // is not given.
+            if (string.IsNullOrEmpty(Caption))
+                Caption = "cmdSendSMS V2";
 
             var inputOk = true;
             try
@@ -392,7 +390,7 @@ namespace cmdSendSMS
                                 if (String.IsNullOrEmpty(SendDateText))
                                     SendDateText = "1.1.2000";
 
-                                string strURL = "https://www.smsgateway.example/websms/soap/websms.asmx/SendSMSToGroup?" +
+                                string strURL = global::winSendSMS.Properties.Settings.Default.SendSMSToGroupUrl + "?" +
                                     "Serial={0}&" +
                                     "Password={1}&" +
                                     "GroupName={2}&" +

@@ -39,5 +39,16 @@ namespace winSendSMS.Properties
                 return ((string)(this["winSendSMS_fendano_Information"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://www.smsgateway.example/websms/soap/websms.asmx/SendSMSToGroup")]
+        public string SendSMSToGroupUrl
+        {
+            get
+            {
+                return ((string)(this["SendSMSToGroupUrl"]));
+            }
+        }
     }
 }
