@@ -62,13 +62,8 @@ namespace winSendSMS
             }
             else if (smsc.ProcessMode == cmdSendSMS.SendSMS.ProcessModeFlag.LogFile)
             {
-                // With /LogFile set, each line was already appended while it was written, so this
-                // writes the buffer into the file a second time.
-                if (!string.IsNullOrEmpty(smsc.LogFile))
-                {
-                    File.AppendAllText(smsc.LogFile, sbOut.ToString());
-                }
-                else
+                // With /LogFile set, each line was already appended while it was written.
+                if (string.IsNullOrEmpty(smsc.LogFile))
                 {
                     string dir = AppDomain.CurrentDomain.BaseDirectory;
                     File.AppendAllText(dir + @"\winSendSMS.log", sbOut.ToString());
