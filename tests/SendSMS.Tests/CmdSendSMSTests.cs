@@ -20,7 +20,14 @@ namespace SendSMS.Tests
         {
             string output;
             Assert.Equal(1, Run("/User:" + serial + " /PW:secret /Acc", out output));
-            return decimal.Parse(output.Trim().Split(' ')[2], NumberStyles.Number);
+            return PrintedBalance(output);
+        }
+
+        /// <summary>The balance is the last word of the line; the timestamp before it may hold several.</summary>
+        static decimal PrintedBalance(string output)
+        {
+            string[] words = output.Trim().Split(' ');
+            return decimal.Parse(words[words.Length - 1], NumberStyles.Number);
         }
 
         [Fact]
@@ -106,7 +113,7 @@ namespace SendSMS.Tests
         {
             string output;
             Assert.Equal(1, Run("/User:1001 /PW:secret /Account", out output));
-            decimal balance = decimal.Parse(output.Trim().Split(' ')[2], NumberStyles.Number);
+            decimal balance = PrintedBalance(output);
             Assert.EndsWith(" " + balance.ToString("n2"), output.Trim());
 
             Assert.Equal(99, Run("/User:1001 /PW:wrong /Acc", out output));
