@@ -30,6 +30,18 @@ namespace SendSMS.Tests
             return decimal.Parse(words[words.Length - 1], NumberStyles.Number);
         }
 
+        /// <summary>A copy of the program whose config names another gateway host and port.</summary>
+        static string CopyNamingGateway(string hostAndPort)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Programs.CmdSendSMS)))
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            string config = Path.Combine(dir, "cmdSendSMS.exe.config");
+            File.WriteAllText(config, File.ReadAllText(config).Replace("localhost:8088", hostAndPort));
+            return dir;
+        }
+
         [Fact]
         public void HelpPrintsTheHelpText()
         {
@@ -64,6 +76,10 @@ namespace SendSMS.Tests
             Assert.Contains("Caption: `Mein Job`", output);
             Assert.Matches(@"Status: Ok JobId: [1-9]\d*", output);
             Assert.Equal(before - 2 * 0.09m, Balance("1001"));
+
+            // A send date that does not parse sends now.
+            Assert.Equal(0, Run("/User:1001 /PW:secret /Rcp:0171 /Text:Hallo /Date:morgen", out output));
+            Assert.Matches(@"Sendezeit: \S*" + System.DateTime.Now.Year + " ", output);
         }
 
         [Fact]
@@ -106,6 +122,13 @@ namespace SendSMS.Tests
             Assert.Equal(0, Run("/User:1001 /PW:secret /Group:Nobody /Text:Hallo", out output));
             Assert.Contains("<JobId>0</JobId>", output);
             Assert.Contains("<Status>UnknownGroup</Status>", output);
+
+            // A gateway that cannot be reached (nothing listens on port 1).
+            string dir = CopyNamingGateway("localhost:1");
+            int exitCode = Programs.Run(Path.Combine(dir, "cmdSendSMS.exe"), "/User:1001 /PW:secret /Group:Team /Text:Hallo", out output);
+            Directory.Delete(dir, true);
+            Assert.Equal(99, exitCode);
+            Assert.Contains("Fehler System.Net.WebException", output);
         }
 
         [Fact]
@@ -136,12 +159,7 @@ namespace SendSMS.Tests
         {
             // A copy of the program that names a gateway host which is not the loopback, since
             // requests to the loopback never go through a proxy.
-            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(dir);
-            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(Programs.CmdSendSMS)))
-                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
-            string config = Path.Combine(dir, "cmdSendSMS.exe.config");
-            File.WriteAllText(config, File.ReadAllText(config).Replace("localhost:8088", "gateway.invalid:8088"));
+            string dir = CopyNamingGateway("gateway.invalid:8088");
 
             var proxy = new TcpListener(IPAddress.Loopback, 0);
             proxy.Start();

@@ -109,9 +109,8 @@ namespace cmdSendSMS
 
         /// <summary>
         /// Computed each time it is read, so two reads can return different times when no
-        /// SendDateText is given. If the text does not parse, TryParse leaves the out value at
-        /// DateTime.MinValue, not at now. Parsing uses the current thread culture, so "1.2.2025"
-        /// means 1 February in a German culture.
+        /// SendDateText is given or when the text does not parse. Parsing uses the current thread
+        /// culture, so "1.2.2025" means 1 February in a German culture.
         /// </summary>
         public DateTime SendDate
         {
@@ -120,7 +119,8 @@ namespace cmdSendSMS
 
                 if (!string.IsNullOrEmpty(SendDateText))
                 {
-                    DateTime.TryParse(SendDateText, out dtSendDate);
+                    if (!DateTime.TryParse(SendDateText, out dtSendDate))
+                        dtSendDate = DateTime.Now;
                 }
 
 
@@ -419,7 +419,7 @@ namespace cmdSendSMS
                                 }
                                 catch (Exception ex)
                                 {
-                                    // The error is printed, but the exit code stays 0.
+                                    processReturnValue = 99;
                                     WriteOutLine("Fehler " + ex.ToString());
                                 }
 
