@@ -198,8 +198,7 @@ namespace cmdSendSMS
 
         /// <summary>
         /// Returns 0 after help or a completed send, 1 after a successful balance query, and 99 on
-        /// any exception or a failed balance login. A send that has input errors also returns 0,
-        /// because inputOk is never turned into an exit code.
+        /// any exception or a failed balance login, and 2 when the input has errors.
         /// </summary>
         public int DoWork(string[] args, Parser parser)
         {
@@ -410,7 +409,7 @@ namespace cmdSendSMS
                                     Uri.EscapeDataString(Sender),
                                     SendDateText);
 
-                                WebClient client = new WebClient();
+                                using (WebClient client = new WebClient())
                                 try
                                 {
                                     var smsReturn = client.DownloadString(strURL);
@@ -438,7 +437,7 @@ namespace cmdSendSMS
 
 
                 }
-                else if (Account)
+                else if (inputOk && Account)
                 {
                     fendano.Information infSend = new fendano.Information();
 
@@ -480,8 +479,7 @@ namespace cmdSendSMS
                 }
                 else
                 {
-                    // This branch cannot be reached because Account is either true or false in the
-                    // two branches above.
+                    // Reached when the input has errors.
                     processReturnValue = 2;
                 }
             }
