@@ -22,8 +22,8 @@ namespace SendSMS.Tests
             return Path.Combine(Root, project, "bin", Configuration, "net48", name);
         }
 
-        public static readonly string CmdSendSMS = Output("001_cmdSendSMS", "cmdSendSMS.exe");
-        public static readonly string WinSendSMS = Output("002_winSendSMS", "winSendSMS.exe");
+        public static readonly string CmdSendSMS = Output("cmdSendSMS", "cmdSendSMS.exe");
+        public static readonly string WinSendSMS = Output("winSendSMS", "winSendSMS.exe");
 
         public static Process Start(string exe, string arguments)
         {
