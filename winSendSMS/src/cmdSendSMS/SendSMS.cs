@@ -544,10 +544,10 @@ namespace cmdSendSMS
         /// Maps numeric /Typ codes to the service enum. An unknown code is reported on the console
         /// and falls back to Standard, and that message always bypasses the output handlers.
         /// </summary>
-        private cmdSendSMS.smsc_send.SmsTextTyp GetType(int p)
+        private cmdSendSMS.smsc_send.SmsTextTyp GetType(int smsTyp)
         {
             var result = cmdSendSMS.smsc_send.SmsTextTyp.Standard;
-            switch (p)
+            switch (smsTyp)
             {
                 case 2: result = smsc_send.SmsTextTyp.Flash;
                     break;
@@ -563,7 +563,7 @@ namespace cmdSendSMS
                     break;
                 case 50: result = smsc_send.SmsTextTyp.PSTNFixedLine;
                     break;
-                default: Console.WriteLine("SMSTyp " + p + " unbekannt oder nicht untestützt");
+                default: Console.WriteLine("SMSTyp " + smsTyp + " unbekannt oder nicht untestützt");
                     break;
             }
             return result;
